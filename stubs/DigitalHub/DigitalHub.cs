@@ -1,14 +1,19 @@
 // Stand-in for the Digital Hub (Zucchetti's fatelwV1 e-invoicing web service), which can't be reached here.
 // It keeps everything in memory; it signs, validates, preserves and forwards nothing, and talks to no SDI.
-// Start: mono DigitalHub.exe PREFIX USER PASSWORD COMPANY [INBOX]
+// Start: mono DigitalHub.exe PREFIX USER PASSWORD COMPANY [INBOX]; each file INBOX/CHANNEL/NAME is, from the start,
+// a document received on that channel (FP, NSO, PREC).
 // Wire: SOAP 1.1 over HTTP; the body's first element is the operation, its children the parameters, by local name;
 // the answer is <opResponse><opReturn><code/><message/><response/><token/></opReturn></opResponse> in urn:ws.fatelw.zucchetti.it.
 // A refusal is code 1 with a message that says why; an answer of several items is a line each, fields split by ';'.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
+using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml.Linq;
 
@@ -21,6 +26,7 @@ namespace Alrorel.CheckTLS.MagoNet.DigitalHubService.Stubs {
         readonly Dictionary<string, XElement> cedenti = new Dictionary<string, XElement>();
         readonly Dictionary<string, int> totals = new Dictionary<string, int>();
         readonly Dictionary<string, Doc> docs = new Dictionary<string, Doc>();
+        readonly Dictionary<string, byte[]> parts = new Dictionary<string, byte[]>();
         int lastId;
         Dictionary<string, XElement> args;
 
@@ -31,18 +37,23 @@ namespace Alrorel.CheckTLS.MagoNet.DigitalHubService.Stubs {
             public Dictionary<string, byte[]> Notes = new Dictionary<string, byte[]>();
         }
 
-        public DigitalHub(string prefix, string user, string password, string company) {
+        public DigitalHub(string prefix, string user, string password, string company, string inbox = null) {
             this.prefix = prefix; this.user = user; this.password = password; this.company = company;
             listener.Prefixes.Add(prefix);
+            if (inbox != null)
+                foreach (var f in Directory.GetFiles(inbox, "*", SearchOption.AllDirectories))
+                    Keep(Path.GetFileName(Path.GetDirectoryName(f)), Path.GetFileName(f), File.ReadAllBytes(f), "RICEVUTO");
         }
 
         public static void Main(string[] a) {
-            var hub = new DigitalHub(a[0], a[1], a[2], a[3]);
+            var hub = new DigitalHub(a[0], a[1], a[2], a[3], a.Length > 4 ? a[4] : null);
+            hub.Start();
             Console.WriteLine("Digital Hub stand-in listening on " + a[0]);
-            hub.Serve();
+            Thread.Sleep(Timeout.Infinite);
         }
 
         public void Start() {
+            listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
         }
 
@@ -51,7 +62,6 @@ namespace Alrorel.CheckTLS.MagoNet.DigitalHubService.Stubs {
         }
 
         void Serve() {
-            listener.Start();
             while (listener.IsListening) {
                 HttpListenerContext ctx;
                 try { ctx = listener.GetContext(); } catch (HttpListenerException) { return; }
@@ -113,21 +123,16 @@ namespace Alrorel.CheckTLS.MagoNet.DigitalHubService.Stubs {
                 case "insCedente":
                 case "insSubfornitura":
                 case "coordinator_subfornitura":
-                    Check(!cedenti.ContainsKey(key), "company " + key + " is there already");
-                    cedenti[key] = new XElement("cedente", args["cedente"].Elements().Select(e => new XElement(e.Name.LocalName, e.Value)));
-                    return key;
                 case "updCedente":
                 case "updCedenteProgInvio":
                 case "updSubfornitura":
-                    Check(cedenti.ContainsKey(key), "no company " + key);
+                    Check(cedenti.ContainsKey(key) == op.StartsWith("upd"), op.StartsWith("upd") ? "no company " + key : "company " + key + " is there already");
                     cedenti[key] = new XElement("cedente", args["cedente"].Elements().Select(e => new XElement(e.Name.LocalName, e.Value)));
                     return key;
                 case "getCedente":
-                    Check(cedenti.ContainsKey(key), "no company " + key);
-                    return cedenti[key].ToString(SaveOptions.DisableFormatting);
                 case "getResponsabileConservazione":
                     Check(cedenti.ContainsKey(key), "no company " + key);
-                    return (string)cedenti[key].Element("identificativoConservazione");
+                    return op == "getCedente" ? cedenti[key].ToString(SaveOptions.DisableFormatting) : (string)cedenti[key].Element("identificativoConservazione");
                 case "insReconsCODI":
                     return (++lastId).ToString();
                 case "insConsumi":
@@ -145,7 +150,86 @@ namespace Alrorel.CheckTLS.MagoNet.DigitalHubService.Stubs {
                 case "billing_flactivechange_master":
                     return string.Join(";", args.Values.Skip(1).Select(e => e.Value));
             }
-            throw new Exception("operation " + op + " is not served");
+            return Documents(op);
+        }
+
+        string Documents(string op) {
+            var m = Regex.Match(op, "(FP|DF|LI|OPC|PSND|NSO|PREC)(CD|HMS)?$");
+            // getFatturaFile gives a passive invoice's file; billing_getfiles names its channel.
+            var ch = op == "billing_getfiles" ? P("servizio") : op.Contains("Corrispettiv") ? "CORR" : op == "getFatturaFile" ? "FP" : m.Success ? m.Groups[1].Value : "FA";
+            if (op.StartsWith("send") || op.StartsWith("chk")) {
+                Check(Sha("file") == P("hashFile"), "hashFile is not the SHA-256 of file");
+                Check(string.IsNullOrEmpty(P("descriptor")) || Sha("descriptor") == P("hashDescriptor"), "hashDescriptor is not the SHA-256 of descriptor");
+                if (op.StartsWith("chk")) return P("fileName");
+                byte[] before;
+                var file = Convert.FromBase64String(P("file"));
+                if (parts.TryGetValue(P("fileName"), out before)) file = before.Concat(file).ToArray();
+                parts[P("fileName")] = file;
+                if (P("isLast") != "true") return file.Length.ToString();
+                parts.Remove(P("fileName"));
+                return Keep(ch, P("fileName"), file, string.IsNullOrEmpty(P("stato")) ? "INVIATO" : P("stato"));
+            }
+            if (op == "getEsitoImport") return Lines(docs.Values.Where(d => d.Name == P("fileName")), d => d.Id);
+            if (op.Contains("List")) {
+                string from = P("dateFrom") ?? P("dateFromhms") ?? P("date"), to = P("dateTo") ?? P("dateTohms") ?? P("date");
+                return Lines(docs.Values.Where(d => d.Channel == ch && string.CompareOrdinal(Day(d), 0, from, 0, 10) >= 0 && string.CompareOrdinal(Day(d), 0, to, 0, 10) <= 0
+                    && (string.IsNullOrEmpty(P("stato")) || d.State == P("stato"))), Line);
+            }
+            var found = L("id").Concat(L("ids")).Select(id => {
+                Doc d;
+                Check(docs.TryGetValue(id, out d) && d.Channel == ch, "no document " + id + " on channel " + ch);
+                return d;
+            }).ToList();
+            if (op.StartsWith("del")) {
+                docs.Remove(found[0].Id);
+                return found[0].Id;
+            }
+            if (op.StartsWith("exportZip")) {
+                var zip = new MemoryStream();
+                using (var archive = new ZipArchive(zip, ZipArchiveMode.Create))
+                    foreach (var d in found)
+                        using (var entry = archive.CreateEntry(d.Name).Open())
+                            entry.Write(d.File, 0, d.File.Length);
+                return Convert.ToBase64String(zip.ToArray());
+            }
+            if (op.StartsWith("getNotificationFile")) {
+                byte[] note;
+                Check(found[0].Notes.TryGetValue(P("file"), out note), "no notification file " + P("file"));
+                return Convert.ToBase64String(note);
+            }
+            if (op.Contains("File") || op.Contains("files")) return Lines(found, d => Convert.ToBase64String(d.File));
+            if (op.StartsWith("getDocuments")) return Lines(found, Line);
+            var state = op.StartsWith("val") ? "VALIDATO" : op.StartsWith("signAndConfirm") || op.StartsWith("conf") ? "CONFERMATO"
+                : op.StartsWith("sign") ? "FIRMATO" : op == "setCompleted" ? "COMPLETATO" : op == "genNotifyFP" ? P("tipoNotifica") : null;
+            Check(state != null || op.StartsWith("get"), "operation " + op + " is not served");
+            foreach (var d in found.Where(d => state != null)) {
+                d.State = state;
+                d.Notes[state] = Encoding.UTF8.GetBytes(d.Id + ";" + state + ";" + P("motivo"));
+            }
+            return Lines(found, d => d.Id + ";" + d.State);
+        }
+
+        string Keep(string channel, string name, byte[] file, string state) {
+            var doc = new Doc { Id = (++lastId).ToString(), Channel = channel, Name = name, File = file, State = state, Date = DateTime.Now };
+            docs[doc.Id] = doc;
+            return doc.Id;
+        }
+
+        string Sha(string name) {
+            using (var sha = SHA256.Create())
+                return Convert.ToBase64String(sha.ComputeHash(Convert.FromBase64String(P(name) ?? "")));
+        }
+
+        static string Day(Doc d) {
+            return d.Date.ToString("yyyy-MM-dd");
+        }
+
+        static string Line(Doc d) {
+            return d.Id + ";" + d.State + ";" + d.Name + ";" + Day(d);
+        }
+
+        static string Lines(IEnumerable<Doc> found, Func<Doc, string> line) {
+            return string.Join("\n", found.Select(line));
         }
 
         // A document belongs to the company whose idPaese+idCodice begins its fileName, up to the first '_'.
