@@ -32,6 +32,7 @@ namespace Alrorel.CheckTLS.MagoNet.DigitalHubService.Tests {
                 File.WriteAllBytes(Path.Combine(inbox, channel, "IT999_1.xml"), f);
             }
             hub = new DigitalHub(address, "user", "secret", "ACME", inbox);
+            Directory.Delete(inbox, true);
             hub.Start();
             client = new fatelwV1Client(new BasicHttpBinding(), new EndpointAddress(address));
             t = Ok(client.connect("user", "secret", "ACME"));
