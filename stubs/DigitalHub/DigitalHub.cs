@@ -202,10 +202,11 @@ namespace Alrorel.CheckTLS.MagoNet.DigitalHubService.Stubs {
             var state = op.StartsWith("val") ? "VALIDATO" : op.StartsWith("signAndConfirm") || op.StartsWith("conf") ? "CONFERMATO"
                 : op.StartsWith("sign") ? "FIRMATO" : op == "setCompleted" ? "COMPLETATO" : op == "genNotifyFP" ? P("tipoNotifica") : null;
             Check(state != null || op.StartsWith("get"), "operation " + op + " is not served");
-            foreach (var d in found.Where(d => state != null)) {
-                d.State = state;
-                d.Notes[state] = Encoding.UTF8.GetBytes(d.Id + ";" + state + ";" + P("motivo"));
-            }
+            if (state != null)
+                foreach (var d in found) {
+                    d.State = state;
+                    d.Notes[state] = Encoding.UTF8.GetBytes(d.Id + ";" + state + ";" + P("motivo"));
+                }
             return Lines(found, d => d.Id + ";" + d.State);
         }
 
